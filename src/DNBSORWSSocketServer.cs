@@ -13,14 +13,13 @@ namespace com.quavanex.dnbsorwebservices.dnbsorws
         [JavaThrownExceptions("1;java/lang/Exception;")]
         public static void main(string[] args)
         {
-            bool flag = true;
             // Forces ObjectImpl's static initialisation before any string helpers run.
             RuntimeHelpers.RunClassConstructor(typeof(ObjectImpl).TypeHandle);
             // args[0] is read unchecked, so an empty argument list throws here. Matching is
             // case-sensitive, and any other value starts nothing and stops nothing.
-            if (flag == StringImpl.equals(args[0], "START"))
+            if (StringImpl.equals(args[0], "START"))
                 startListener();
-            else if (flag == StringImpl.equals(args[0], "STOP"))
+            else if (StringImpl.equals(args[0], "STOP"))
                 stopListener();
             // Runs after either branch, including when the argument matched neither command.
             Utilities.cleanupAfterMainReturns();
